@@ -1,0 +1,4 @@
+public class PowerUp
+{
+	public enum PowerUpType { GoldenStaff }
+}
