@@ -85,7 +85,7 @@ public class MainMenuController : MonoBehaviour
 			
 			// GUI.color multiplies the style's white text colour, so the label shows green.
 			GUI.color = Color.green;
-			style.normal.textColor = new Color(1.0f, 1.0f, 1.0f);
+			style.normal.textColor = Color.white;
 			
 			GUI.Label(Tools.ScaledRect(0, 0, 200, 50, true, true), "Loading...", style);
 		}

@@ -21,7 +21,7 @@ namespace UnityEngine
 		public bool Contains(Vector2 p) => p.x >= x && p.x < x + width && p.y >= y && p.y < y + height;
 		public override string ToString() => $"({x}, {y}, {width}, {height})";
 	}
-	public record struct Color(float r, float g, float b) { public static Color green => new(0, 1, 0); }
+	public record struct Color(float r, float g, float b) { public static Color green => new(0, 1, 0); public static Color white => new(1, 1, 1); }
 	public class GUISkin { }
 	public class Texture2D { }
 	public class AudioClip { public string name; }
